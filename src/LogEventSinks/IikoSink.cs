@@ -1,0 +1,43 @@
+using System;
+
+using Serilog.Core;
+using Serilog.Events;
+
+namespace Plugin.Extension.LogEventSinks
+{
+    public class IikoSink : ILogEventSink
+    {
+        private readonly IFormatProvider _formatProvider;
+
+        public IikoSink(IFormatProvider formatProvider)
+        {
+            _formatProvider = formatProvider;
+        }
+
+        public void Emit(LogEvent logEvent)
+        {
+            var message = logEvent.RenderMessage(_formatProvider);
+
+            // Only Error events carry their exception to the host log. An exception on any other
+            // level is dropped.
+            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            {
+                Resto.Front.Api.PluginContext.Log.Error(message, logEvent.Exception);
+            }
+            else if (logEvent.Level == LogEventLevel.Error)
+            {
+                Resto.Front.Api.PluginContext.Log.Error(message);
+            }
+            else if (logEvent.Level == LogEventLevel.Information)
+            {
+                Resto.Front.Api.PluginContext.Log.Info(message);
+            }
+            else
+            {
+                // Verbose, Debug, Warning and Fatal all end up here, so Fatal events are written
+                // to the host log as warnings.
+                Resto.Front.Api.PluginContext.Log.Warn(message);
+            }
+        }
+    }
+}
