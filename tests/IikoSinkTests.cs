@@ -46,9 +46,11 @@ namespace Plugin.Extension.Tests
                 l.Warning(ex, "warning");
                 l.Debug("debug");
                 l.Verbose("verbose");
+                l.Fatal(ex, "stopped");
+                l.Fatal("stopped");
             });
             Assert.Equal(
-                $"ERROR failed\n{ex}\nERROR failed\nINFO info\nWARN warning\nWARN debug\nWARN verbose\n",
+                $"ERROR failed\n{ex}\nERROR failed\nINFO info\nWARN warning\nWARN debug\nWARN verbose\nERROR stopped\n{ex}\nERROR stopped\n",
                 output);
         }
     }

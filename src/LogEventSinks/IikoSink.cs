@@ -18,13 +18,13 @@ namespace Plugin.Extension.LogEventSinks
         {
             var message = logEvent.RenderMessage(_formatProvider);
 
-            // Only Error events carry their exception to the host log. An exception on any other
-            // level is dropped.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Only Error and Fatal events carry their exception to the host log. An exception on
+            // any other level is dropped.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 Resto.Front.Api.PluginContext.Log.Error(message, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 Resto.Front.Api.PluginContext.Log.Error(message);
             }
@@ -34,8 +34,7 @@ namespace Plugin.Extension.LogEventSinks
             }
             else
             {
-                // Verbose, Debug, Warning and Fatal all end up here, so Fatal events are written
-                // to the host log as warnings.
+                // Verbose, Debug and Warning all end up here.
                 Resto.Front.Api.PluginContext.Log.Warn(message);
             }
         }
