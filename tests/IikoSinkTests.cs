@@ -44,13 +44,13 @@ namespace Plugin.Extension.Tests
                 l.Error("failed");
                 l.Information("info");
                 l.Warning(ex, "warning");
-                l.Debug("debug");
+                l.Debug(ex, "debug");
                 l.Verbose("verbose");
                 l.Fatal(ex, "stopped");
                 l.Fatal("stopped");
             });
             Assert.Equal(
-                $"ERROR failed\n{ex}\nERROR failed\nINFO info\nWARN warning\nWARN debug\nWARN verbose\nERROR stopped\n{ex}\nERROR stopped\n",
+                $"ERROR failed\n{ex}\nERROR failed\nINFO info\nWARN warning\n{ex}\nINFO debug\n{ex}\nINFO verbose\nERROR stopped\n{ex}\nERROR stopped\n",
                 output);
         }
     }

@@ -17,9 +17,11 @@ namespace Plugin.Extension.LogEventSinks
         public void Emit(LogEvent logEvent)
         {
             var message = logEvent.RenderMessage(_formatProvider);
+            if (logEvent.Level < LogEventLevel.Error && logEvent.Exception != null)
+            {
+                message += Environment.NewLine + logEvent.Exception;
+            }
 
-            // Only Error and Fatal events carry their exception to the host log. An exception on
-            // any other level is dropped.
             if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 Resto.Front.Api.PluginContext.Log.Error(message, logEvent.Exception);
@@ -28,13 +30,12 @@ namespace Plugin.Extension.LogEventSinks
             {
                 Resto.Front.Api.PluginContext.Log.Error(message);
             }
-            else if (logEvent.Level == LogEventLevel.Information)
+            else if (logEvent.Level <= LogEventLevel.Information)
             {
                 Resto.Front.Api.PluginContext.Log.Info(message);
             }
             else
             {
-                // Verbose, Debug and Warning all end up here.
                 Resto.Front.Api.PluginContext.Log.Warn(message);
             }
         }
